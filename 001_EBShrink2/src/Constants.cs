@@ -2,7 +2,7 @@
 /// 定数モジュール。
 /// 内部で利用する定数を定義するモジュール。
 /// </summary>
-public static class Constants
+public static partial class Constants
 {
     /// <summary>
     /// ゼロが返す内部エラーコード。

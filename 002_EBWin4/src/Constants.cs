@@ -1,4 +1,4 @@
-public static class Constants
+public static partial class Constants
 {
     /// <summary>
     /// Search-mode codes; each mode needs its own distinct value.
