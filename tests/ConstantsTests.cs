@@ -9,12 +9,20 @@ namespace EBWin4.Tests
     public class ConstantsTests
     {
         /// <summary>
+        /// No two values are the same.
+        /// </summary>
+        private static void AssertDistinct(params int[] codes)
+        {
+            Assert.Equal(codes.Length, codes.Distinct().Count());
+        }
+
+        /// <summary>
         /// Each value is one bit and no two share it, so an OR of them can be taken apart again.
         /// </summary>
         private static void AssertDistinctBits(params int[] flags)
         {
             Assert.All(flags, f => Assert.True(f > 0 && (f & (f - 1)) == 0, $"{f} is not a single bit"));
-            Assert.Equal(flags.Length, flags.Distinct().Count());
+            AssertDistinct(flags);
         }
 
         /// <summary>
@@ -23,15 +31,13 @@ namespace EBWin4.Tests
         [Fact]
         public void EBShrink2CodesAreDistinct()
         {
-            int[] results = { Constants.ZC_ERR_NOTFOUND, Constants.ZC_ERR_ALREADYZIPPED, Constants.ZC_ERR_CHECKSUM,
+            AssertDistinct(Constants.ZC_ERR_NOTFOUND, Constants.ZC_ERR_ALREADYZIPPED, Constants.ZC_ERR_CHECKSUM,
                 Constants.ZC_ERR_INVALIDARG, Constants.ZC_ERR_CANTOUT, Constants.ZC_ERR_SYSTEM,
-                Constants.ZC_ERR_NOTZIPPED, Constants.ZC_ERR_SKIP };
-            Assert.Equal(results.Length, results.Distinct().Count());
+                Constants.ZC_ERR_NOTZIPPED, Constants.ZC_ERR_SKIP);
             AssertDistinctBits(Constants.OPT_BOOKINFO, Constants.OPT_FWD_IDX, Constants.OPT_BWD_IDX,
                 Constants.OPT_KWD_IDX, Constants.OPT_CRS_IDX, Constants.OPT_MLT_IDX);
-            int[] levels = { Constants.COMP_NONE, Constants.COMP_EBZIP, Constants.COMP_SSED,
-                Constants.COMP_EPV4, Constants.COMP_EPV6, Constants.COMP_SEBXA };
-            Assert.Equal(levels.Length, levels.Distinct().Count());
+            AssertDistinct(Constants.COMP_NONE, Constants.COMP_EBZIP, Constants.COMP_SSED,
+                Constants.COMP_EPV4, Constants.COMP_EPV6, Constants.COMP_SEBXA);
         }
 
         /// <summary>
@@ -41,12 +47,11 @@ namespace EBWin4.Tests
         [Fact]
         public void EBWin4CodesAreDistinct()
         {
-            int[] modes = { Constants.ST_SEARCH_WORD, Constants.ST_SEARCH_ENDWORD, Constants.ST_SEARCH_EXACT,
+            AssertDistinct(Constants.ST_SEARCH_WORD, Constants.ST_SEARCH_ENDWORD, Constants.ST_SEARCH_EXACT,
                 Constants.ST_SEARCH_CROSS, Constants.ST_SEARCH_KEYWORD, Constants.ST_SEARCH_FULL_TEXT,
                 Constants.ST_SEARCH_AUTO, Constants.ST_SEARCH_MULTI, Constants.ST_SEARCH_MENU,
                 Constants.ST_SEARCH_GRAPH_MENU, Constants.ST_SEARCH_FTS, Constants.ST_SEARCH_INCREMENT,
-                Constants.ST_SEARCH_WEB_SEARCH };
-            Assert.Equal(modes.Length, modes.Distinct().Count());
+                Constants.ST_SEARCH_WEB_SEARCH);
             Assert.Equal(0, Constants.SQL_IDX_EXACT);
             AssertDistinctBits(Constants.SQL_IDX_FWD, Constants.SQL_IDX_BWD, Constants.SQL_IDX_CROSS,
                 Constants.SQL_IDX_COND, Constants.SQL_IDX_MULTI, Constants.SQL_IDX_MENU);
